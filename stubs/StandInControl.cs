@@ -1084,7 +1084,7 @@ namespace ICImagingControl
         /// </summary>
         public void LoadDeviceState(string @string, bool openDev)
         {
-            foreach (string line in @string.Split('\n'))
+            foreach (string line in @string.Split(new char[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries))
             {
                 string[] pair = line.Split(new char[] { '=' }, 2);
                 PropertyInfo property = typeof(StandInControl).GetProperty(pair[0]);

@@ -130,6 +130,11 @@ namespace AxICImagingControl.Tests
                 control.VideoFormat = "";
                 control.LoadDeviceStateFromFile(file, true);
                 Assert.Equal(state, control.SaveDeviceState());
+                // A state file kept with Windows line breaks and a final one reads the same.
+                File.WriteAllText(file, state.Replace("\n", "\r\n") + "\r\n");
+                control.VideoFormat = "";
+                control.LoadDeviceStateFromFile(file, true);
+                Assert.Equal(state, control.SaveDeviceState());
                 File.Delete(file);
             });
         }
