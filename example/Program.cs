@@ -14,6 +14,11 @@ namespace Example
         [STAThread]
         public static int Main(string[] args)
         {
+            if (args.Length == 0)
+            {
+                Console.Error.WriteLine("Usage: Example.exe <image file>");
+                return 1;
+            }
             Form form = new Form();
             AxICImagingControl.AxICImagingControl camera = new AxICImagingControl.AxICImagingControl();
             camera.BeginInit();
