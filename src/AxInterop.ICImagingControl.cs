@@ -1,7 +1,4 @@
 using System;
-using System.Windows.Forms;
-using Microsoft.Win32;
-using AxHost = System.Windows.Forms.AxHost;
 using ICImagingControl;
 
 namespace AxICImagingControl
